@@ -170,10 +170,13 @@ namespace MultipleFileRename
                         Regex rx = new Regex(myEnumerator.Key.ToString());
                         // Each key is used as a regex pattern, and the count of 1 replaces only
                         // its first match. Hashtable order is not defined, so no placeholder may
-                        // depend on another being replaced first.
-                        updatedName = rx.Replace(updatedName, myEnumerator.Value.ToString(), 1);
+                        // depend on another being replaced first. A "$" in the value is kept as
+                        // it is, and its "@" is held as "\0" until the loop ends, so an old name
+                        // such as "@old" is not replaced again.
+                        updatedName = rx.Replace(updatedName, myEnumerator.Value.ToString().Replace("$", "$$").Replace("@", "\0"), 1);
                     }
                 }
+                updatedName = updatedName.Replace("\0", "@");
                 
                 //keep the old name so the rename can be undone
                 String OldFile = fi.FullName;

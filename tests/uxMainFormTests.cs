@@ -113,12 +113,13 @@ namespace MultipleFileRename.Tests
         public void UndoGivesTheLastBatchItsOldNames() {
             MakeFile("files/a.txt");
             MakeFile("files/b.txt");
+            MakeFile("files/@old $$.txt");
             Rename("*", "@old renamed@ext");
-            Assert.Equal(new[] { "a renamed.txt", "b renamed.txt" }, FileNames());
+            Assert.Equal(new[] { "@old $$ renamed.txt", "a renamed.txt", "b renamed.txt" }, FileNames());
 
             Find<Button>("uxUndoButton").PerformClick();
 
-            Assert.Equal(new[] { "a.txt", "b.txt" }, FileNames());
+            Assert.Equal(new[] { "@old $$.txt", "a.txt", "b.txt" }, FileNames());
         }
 
         [Fact]
