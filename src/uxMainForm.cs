@@ -210,7 +210,8 @@ namespace MultipleFileRename
         private void uxUndoButton_Click(object sender, EventArgs e) {
             this.Cursor = Cursors.WaitCursor;
             //reverse our rename, go through our undo table and switch around all the renames
-            IDictionaryEnumerator myEnumerator = undoTable.GetEnumerator();
+            // A copy is walked, so each file that goes back can leave undoTable at once.
+            IDictionaryEnumerator myEnumerator = new Hashtable(undoTable).GetEnumerator();
 
             // Hashtable order is not the rename order, so files go back in no fixed sequence.
             while (myEnumerator.MoveNext()) {    //enumerate through our hash, and move each file back to its old name
@@ -218,6 +219,7 @@ namespace MultipleFileRename
 
                 try {
                     fi.MoveTo(myEnumerator.Value.ToString());
+                    undoTable.Remove(myEnumerator.Key);
                 } catch (Exception) {
                     MessageBox.Show("Tried to rename a file to a file that already exists, will stop renaming now.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.Cursor = Cursors.Arrow;

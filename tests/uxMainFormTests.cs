@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -120,6 +121,29 @@ namespace MultipleFileRename.Tests
             Find<Button>("uxUndoButton").PerformClick();
 
             Assert.Equal(new[] { "@old $$.txt", "a.txt", "b.txt" }, FileNames());
+        }
+
+        [Fact]
+        public void AnUndoThatStopsOnOneFileUndoesTheRestNextTime() {
+            MakeFile("files/a.txt");
+            MakeFile("files/b.txt");
+            MakeFile("files/c.txt");
+            Rename("txt", "@old renamed@ext");
+            Hashtable undoTable = (Hashtable)typeof(uxMainForm).GetField("undoTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            string lastUndone = undoTable.Values.Cast<string>().Last();
+            File.WriteAllText(lastUndone, "in the way");
+            using (CloseDialog()) {
+                Find<Button>("uxUndoButton").PerformClick();
+            }
+            Assert.Equal(1, dialogsClosed);
+            File.Delete(lastUndone);
+
+            using (CloseDialog()) {
+                Find<Button>("uxUndoButton").PerformClick();
+            }
+
+            Assert.Equal(1, dialogsClosed);
+            Assert.Equal(new[] { "a.txt", "b.txt", "c.txt" }, FileNames());
         }
 
         [Fact]
