@@ -263,7 +263,7 @@ namespace MultipleFileRename
                 // their parent.
                 da = di.GetDirectories();
                 foreach (DirectoryInfo g in da) {
-                    getDirContents(g.FullName.ToString(), ref fileNames);
+                    getDirContents(g.FullName, ref fileNames);
                 }
             }
         }
